@@ -73,11 +73,12 @@ namespace ASP {
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1 = this.__BuildControlfont_css();
             @__parser.AddParsedSubObject(@__ctrl1);
-            // The script clears the label whose client id is 'MainContent_lblerr'. That id only
-            // exists while lblerr sits directly in the MainContent placeholder and keeps its ID.
+            // The script clears the label whose client id is 'ctl00_MainContent_lblerr' (the master
+            // page's ctl00 leads it). That id only exists while lblerr sits directly in the
+            // MainContent placeholder and keeps its ID.
             // Renaming either one leaves display() quietly doing nothing. txtexcelname calls
             // display() on each key press.
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    <script type=\"text/javascript\">\r\n        function display() {\r\n\r\n            document.getElementById(\'MainContent_lblerr\').innerHTML = \"\";\r\n\r\n        }\r\n    </script>\r\n"));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    <script type=\"text/javascript\">\r\n        function display() {\r\n\r\n            document.getElementById(\'ctl00_MainContent_lblerr\').innerHTML = \"\";\r\n\r\n        }\r\n    </script>\r\n"));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
