@@ -146,13 +146,8 @@ public class Overall_PercentageWise_Attnd : Page
 
     protected void btngo_Click(object sender, EventArgs e)
     {
-        LabelE.Text = lblother.Text = TextBoxpage.Text = "";
-        DataTable report = Report();
-        if (report != null)
-        {
-            txtexcelname.Text = "";
-            BindPage(report, 1);
-        }
+        LabelE.Text = lblother.Text = txtexcelname.Text = "";
+        ShowFirstPage();
     }
 
     protected void DropDownListpage_SelectedIndexChanged(object sender, EventArgs e)
@@ -360,11 +355,13 @@ public class Overall_PercentageWise_Attnd : Page
 
     private int PageCount(DataTable report)
     {
-        return (report.Rows.Count - 1 + PageSize() - 1) / PageSize();
+        int size = PageSize();
+        return (report.Rows.Count - 1 + size - 1) / size;
     }
 
     private void ShowFirstPage()
     {
+        TextBoxpage.Text = "";
         DataTable report = Report();
         if (report != null)
         {
@@ -377,9 +374,10 @@ public class Overall_PercentageWise_Attnd : Page
     /// </summary>
     private void BindPage(DataTable report, int page)
     {
+        int size = PageSize();
         DataTable shown = report.Clone();
         shown.ImportRow(report.Rows[0]);
-        foreach (DataRow row in report.Rows.Cast<DataRow>().Skip(1 + (page - 1) * PageSize()).Take(PageSize()))
+        foreach (DataRow row in report.Rows.Cast<DataRow>().Skip(1 + (page - 1) * size).Take(size))
         {
             shown.ImportRow(row);
         }
