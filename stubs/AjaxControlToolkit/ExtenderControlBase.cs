@@ -26,12 +26,13 @@ namespace AjaxControlToolkit
         protected override void OnPreRender(System.EventArgs e)
         {
             base.OnPreRender(e);
-            if (!NamingContainer.FindControl(TargetControlID).Visible)
+            Control target = NamingContainer.FindControl(TargetControlID);
+            if (!target.Visible)
             {
                 return;
             }
             ScriptManager.RegisterClientScriptResource(this, typeof(ExtenderControlBase), "AjaxControlToolkit.Toolkit.js");
-            ScriptManager.RegisterStartupScript(this, GetType(), ClientID, GetStartupScript(ClientIdOf(TargetControlID)), true);
+            ScriptManager.RegisterStartupScript(this, GetType(), ClientID, GetStartupScript(target.ClientID), true);
         }
     }
 }
