@@ -14,7 +14,7 @@ fi
 psql_admin -c "drop database if exists attendance" -c "create database attendance owner attendance"
 PGPASSWORD=attendance psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U attendance -d attendance -f db/schema.sql -f db/sample.sql
 
-mkdir -p run/tmp
+mkdir -p run
 nohup fastcgi-mono-server4 /applications=/:"$root"/src/ /socket=tcp:127.0.0.1:9000 > run/mono.log 2>&1 &
 echo $! > run/mono.pid
 nginx -p "$root"/run/ -c "$root"/nginx.conf
