@@ -356,7 +356,7 @@ public class Overall_PercentageWise_Attnd : Page
     private int PageCount(DataTable report)
     {
         int size = PageSize();
-        return (report.Rows.Count - 1 + size - 1) / size;
+        return (report.Rows.Count - 2) / size + 1;
     }
 
     private void ShowFirstPage()

@@ -21,6 +21,10 @@ public class PagingTests
         Assert.Equal(17, page.Rows("ctl00_MainContent_gview").Count);
         Assert.Equal("Records: 16  Pages: 1  Page: 1", page.Text("Buttontotal"));
         Assert.Equal("", page.Value("TextBoxother"));
+
+        page = await page.PostBack("TextBoxother", ("TextBoxother", int.MaxValue.ToString()));
+
+        Assert.Equal("Records: 16  Pages: 1  Page: 1", page.Text("Buttontotal"));
     }
 
     [Fact]
