@@ -898,7 +898,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control5(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.Font.Bold = true;
             __ctrl.ForeColor = System.Drawing.Color.Black;
             __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
@@ -907,23 +907,23 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control6(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.BackColor = System.Drawing.Color.White;
-            __ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
+            __ctrl.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control7(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(51, 102, 102);
             __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control8(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            __ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
+            __ctrl.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control9(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(153)))), ((int)(((byte)(102)))));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(51, 153, 102);
             __ctrl.Font.Bold = true;
         }
 
